@@ -11,7 +11,8 @@ using Xunit;
 
 namespace GronslakKnows
 {
-    // Run with ALSA_CONFIG_PATH=stubs/asound.conf, so that what is played lands in played.raw.
+    // Run as the README says: ALSA_CONFIG_PATH names stubs/asound.conf, so that what is played
+    // lands in played.raw in the working folder, which xunit sets to the tests' own.
     public class Form1Tests
     {
         [Fact]
@@ -67,8 +68,8 @@ namespace GronslakKnows
             {
                 var wav = new MemoryStream();
                 ((Stream)p.GetValue(null)).CopyTo(wav);
-                string text = Encoding.ASCII.GetString(wav.ToArray());
-                return wav.ToArray().Skip(text.IndexOf("data", StringComparison.Ordinal) + 8).ToArray();
+                byte[] bytes = wav.ToArray();
+                return bytes.Skip(Encoding.ASCII.GetString(bytes).IndexOf("data", StringComparison.Ordinal) + 8).ToArray();
             }).ToList();
         }
     }
